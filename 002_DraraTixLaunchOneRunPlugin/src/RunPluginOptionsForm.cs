@@ -1,0 +1,2 @@
+using System.Windows.Forms;
+namespace DraraTix.LaunchOne.RunPlugin { public partial class RunPluginOptionsForm : Form { public RunPluginOptionsForm(RunPlugin p) { } } }
