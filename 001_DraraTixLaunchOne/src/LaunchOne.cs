@@ -138,12 +138,12 @@ namespace DraraTix.LaunchOne
         MatchEntriesList entries = new MatchEntriesList();
         bool autocompletion = true;
 
-        // While only the command is being typed, the scanner entries and every plugin's level-0
-        // list are offered, and the autocompletion flag is ignored.
+        // While only the command is being typed, the scanner entries and every enabled plugin's
+        // level-0 list are offered, and the autocompletion flag is ignored.
         if(prefixIndices.Count == 1) //if no argument is still provided
         {
           entries.AddRange(this.scanner.Entries);
-          foreach(Plugin p in plugins)
+          foreach(Plugin p in plugins.FindAll(plugin => plugin.Enabled))
           {
             try
             {
@@ -313,7 +313,7 @@ namespace DraraTix.LaunchOne
         // pos falls inside the separator before argument index. It can only be deleted when
         // nothing has been typed after it. The last argument and its chosen entry are then dropped
         // along with the whole separator.
-        if(prefixIndices[index] - pos < argSeparator.Length)
+        if(prefixIndices[index] - pos <= argSeparator.Length)
         {
           if(input.Length == prefixIndices[index])
           {
