@@ -77,7 +77,7 @@ namespace DraraTix.LaunchOne
         // see the new text. Callers that edit the input field in place reassign it here to refresh
         // owners and raise InputChanged.
         this.input = value;
-        this.owners = getOwners(this.input);
+        this.owners = getOwners(this.Command);
         this.Execute(false);
         // raise event
         if(InputChanged != null)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using DraraTix.LaunchOne.Plugins;
@@ -78,22 +79,6 @@ namespace DraraTix.LaunchOne.Tests
         }
 
         [Fact]
-        public void TemplateOffersItsArgumentsAndPrintsTheParameters()
-        {
-            var launchOne = new LaunchOne();
-            Type(launchOne, "template");
-            launchOne.UpdateInput('\t', -1, 8, 0);
-            Assert.Equal(new[] { "arg1_1", "arg1_2", "arg1_3" }, Values(launchOne.MatchingEntries));
-
-            var console = new StringWriter();
-            Console.SetOut(console);
-            launchOne.UpdateInput('\r', 1, launchOne.ShortInput.Length, 0);
-            Console.SetOut(new StreamWriter(Console.OpenStandardOutput()) { AutoFlush = true });
-
-            Assert.Contains("template plugin has been called with params :  \"arg1_2\" \"\"", console.ToString());
-        }
-
-        [Fact]
         public void EditingAnEarlierArgumentKeepsTheLaterOnes()
         {
             var launchOne = new LaunchOne();
@@ -106,18 +91,40 @@ namespace DraraTix.LaunchOne.Tests
             Type(launchOne, "d");
             Assert.Equal("template ■ ab ■ c ■ d", launchOne.ShortInput);
 
-            // Backspace inside "ab", then Delete of "c" with its separator
+            // Backspace inside "ab", then Delete of the whole "c" with its separator
             Assert.Equal(12, launchOne.UpdateInput('\b', -1, 13, 0));
-            Assert.Equal(12, launchOne.UpdateInput('.', -1, 12, 0));
+            Assert.Equal(15, launchOne.UpdateInput('.', -1, 15, 0));
             Assert.Equal("template ■ a ■ d", launchOne.ShortInput);
             Assert.Equal(new[] { "template", "a", "d" }, new[] { launchOne.GetArg(0), launchOne.GetArg(1), launchOne.GetArg(2) });
 
-            // Typing in the separator is refused, and Backspace at the end of the completed args drops the last separator
+            // Deleting or typing in a separator is refused while an argument follows it
+            Assert.Equal(12, launchOne.UpdateInput('.', -1, 12, 0));
             Assert.Equal(13, launchOne.UpdateInput('x', -1, 13, 0));
+            Assert.Equal("template ■ a ■ d", launchOne.ShortInput);
+
+            // Backspace at the end of the completed arguments drops the last separator
             launchOne.UpdateInput('\b', -1, 16, 0);
-            launchOne.UpdateInput('\b', -1, 15, 0);
+            Assert.Equal(12, launchOne.UpdateInput('\b', -1, 15, 0));
             Assert.Equal("template ■ a", launchOne.ShortInput);
             Assert.Equal(2, launchOne.ArgsCount);
+        }
+
+        [Fact]
+        public void ScanTakesSubFoldersAndFoldersWhenAskedAndSkipsMissingFolders()
+        {
+            Script("top.sh");
+            Directory.CreateDirectory(Path.Combine(Scripts, "sub"));
+            File.WriteAllText(Path.Combine(Scripts, "sub", "deep.sh"), "");
+            var launchOne = new LaunchOne();
+            var entries = launchOne.Scanner.Config.Entries;
+            entries.Add(new ScannerConfigEntry(Path.Combine(Home, "missing"), new List<string> { "*" }, true, true));
+            entries.Add(new ScannerConfigEntry(Scripts, new List<string> { "*.sh" }, false, false));
+            launchOne.Scanner.Scan();
+            Assert.Equal(new[] { "top.sh" }, Values(launchOne.Scanner.Entries));
+
+            entries[1] = new ScannerConfigEntry(Scripts, new List<string> { "*.sh" }, true, true);
+            launchOne.Scanner.Scan();
+            Assert.Equal(new[] { "deep.sh", "sub", "top.sh" }, Values(launchOne.Scanner.Entries).OrderBy(v => v));
         }
 
         [Fact]

@@ -72,7 +72,21 @@ namespace DraraTix.LaunchOne.Tests
 
         protected static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+            FieldInfo field = null;
+            for (Type type = o.GetType(); field == null; type = type.BaseType)
+                field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return (T)field.GetValue(o);
+        }
+
+        /// <summary>The program's settings (Settings.Default)</summary>
+        protected static System.Configuration.ApplicationSettingsBase Settings
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(LaunchOne).Assembly.GetType("DraraTix.LaunchOne.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
+        protected static Plugin Plugin(LaunchOne launchOne, string name)
+        {
+            return launchOne.Plugins.Find(p => p.Name == name);
         }
 
         /// <summary>Runs the action on the next dialog that opens, while its ShowDialog runs</summary>
