@@ -15,13 +15,6 @@ namespace DraraTix.LaunchOne.RunPlugin
         RunPlugin plugin;
 
         /// <summary>
-        /// Working copy of the plugin entries. Add, Delete and the text boxes act only on this
-        /// list, and it becomes the plugin config only on Ok. The list box holds the same
-        /// entries at the same indexes.
-        /// </summary>
-        List<RunPluginEntry> entriesCopy;
-
-        /// <summary>
         /// Set while the form itself fills the text boxes or refreshes a list box item, so the
         /// change events this causes are not taken for user edits.
         /// </summary>
@@ -32,8 +25,6 @@ namespace DraraTix.LaunchOne.RunPlugin
             this.plugin = plugin;
 
             InitializeComponent();
-
-            entriesCopy = new List<RunPluginEntry>();
         }
 
         /// <summary>
@@ -51,17 +42,12 @@ namespace DraraTix.LaunchOne.RunPlugin
 
         private void loadEntries()
         {
-            // A new list, never Clear: after an Ok the previous copy is the live config.
-            entriesCopy = new List<RunPluginEntry>();
+            // The list box holds the working copy of the entries: Add, Delete and the text boxes act
+            // only on it, and it becomes the plugin config only on Ok.
+            listBoxEntries.Items.Clear();
             foreach (RunPluginEntry entry in plugin.config.Entries)
             {
-                entriesCopy.Add(copyEntry(entry));
-            }
-
-            listBoxEntries.Items.Clear();
-            foreach (RunPluginEntry entry in entriesCopy)
-            {
-                listBoxEntries.Items.Add(entry);
+                listBoxEntries.Items.Add(copyEntry(entry));
             }
             if (listBoxEntries.Items.Count > 0)
             {
@@ -230,7 +216,6 @@ namespace DraraTix.LaunchOne.RunPlugin
             newEntry.Description = "";
             newEntry.ArgsCompletionsLists = new List<MatchEntriesList>();
 
-            entriesCopy.Add(newEntry);
             listBoxEntries.Items.Add(newEntry);
             listBoxEntries.SelectedIndex = listBoxEntries.Items.Count - 1;
             textBoxName.Focus();
@@ -242,7 +227,6 @@ namespace DraraTix.LaunchOne.RunPlugin
             if (index < 0)
                 return;
 
-            entriesCopy.RemoveAt(index);
             listBoxEntries.Items.RemoveAt(index);
             // The entry that took its place is selected, or the new last one.
             listBoxEntries.SelectedIndex = Math.Min(index, listBoxEntries.Items.Count - 1);
@@ -255,7 +239,11 @@ namespace DraraTix.LaunchOne.RunPlugin
         /// </summary>
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            plugin.config.Entries = entriesCopy;
+            plugin.config.Entries = new List<RunPluginEntry>();
+            foreach (RunPluginEntry entry in listBoxEntries.Items)
+            {
+                plugin.config.Entries.Add(entry);
+            }
             plugin.SaveConfig();
 
             DialogResult = System.Windows.Forms.DialogResult.OK;
