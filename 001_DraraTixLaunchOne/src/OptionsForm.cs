@@ -146,20 +146,20 @@ namespace DraraTix.LaunchOne
         /// </summary>
         private void buttonInputFontChoose_Click(object sender, EventArgs e)
         {
-            fontDialog.ShowDialog(this);
-            labelInputFontExample.Font = fontDialog.Font;
+            if (fontDialog.ShowDialog(this) == DialogResult.OK)
+                labelInputFontExample.Font = fontDialog.Font;
         }
 
         private void buttonSelectionColorChoose_Click(object sender, EventArgs e)
         {
-            colorDialog.ShowDialog(this);
-            textBoxSelectionColor.BackColor = colorDialog.Color;
+            if (colorDialog.ShowDialog(this) == DialogResult.OK)
+                textBoxSelectionColor.BackColor = colorDialog.Color;
         }
 
         private void buttonEntriesFontChoose_Click(object sender, EventArgs e)
         {
-            fontDialog.ShowDialog(this);
-            labelEntriesFontExample.Font = fontDialog.Font;
+            if (fontDialog.ShowDialog(this) == DialogResult.OK)
+                labelEntriesFontExample.Font = fontDialog.Font;
         }
 
         private void buttonScannerEntryDelete_Click(object sender, EventArgs e)
@@ -252,7 +252,8 @@ namespace DraraTix.LaunchOne
         private void listBoxPlugins_SelectedIndexChanged(object sender, EventArgs e)
         {
             updatePluginsButtons();
-            richTextBoxDescription.Text = ((Plugin)listBoxPlugins.SelectedItem).Description;
+            if (listBoxPlugins.SelectedItem != null)
+                richTextBoxDescription.Text = ((Plugin)listBoxPlugins.SelectedItem).Description;
         }
         private void updatePluginsButtons()
         {
@@ -318,6 +319,8 @@ namespace DraraTix.LaunchOne
 
             e.Graphics.DrawString(((ListBox)sender).Items[e.Index].ToString(), myFont, 
                 myBrush, e.Bounds, System.Drawing.StringFormat.GenericDefault);
+            if (myFont != e.Font)
+                myFont.Dispose();
             
             e.DrawFocusRectangle();
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -81,6 +82,29 @@ namespace DraraTix.LaunchOne.Tests
                 Control<Button>(options, "buttonPluginsEnable").PerformClick();
                 launchOne.UpdateInput('\b', -1, 8, 0);
                 Assert.Equal("clamp", launchOne.MatchingEntries.Single().Value);
+            }
+        }
+
+        [Fact]
+        public void CancelledFontAndColorDialogsLeaveTheExamplesAsTheyWere()
+        {
+            using (var options = Show(new OptionsForm(new LaunchOne()), 0))
+            {
+                Field<FontDialog>(options, "fontDialog").Font = new Font(FontFamily.GenericMonospace, 12);
+                Field<ColorDialog>(options, "colorDialog").Color = Color.Red;
+                Font inputFont = Control<Label>(options, "labelInputFontExample").Font;
+                Font entriesFont = Control<Label>(options, "labelEntriesFontExample").Font;
+                Color selectionColor = Control<TextBox>(options, "textBoxSelectionColor").BackColor;
+
+                foreach (string button in new[] { "buttonInputFontChoose", "buttonEntriesFontChoose", "buttonSelectionColorChoose" })
+                {
+                    OnDialog<Form>(dialog => dialog.DialogResult = DialogResult.Cancel);
+                    Control<Button>(options, button).PerformClick();
+                }
+
+                Assert.Equal(inputFont, Control<Label>(options, "labelInputFontExample").Font);
+                Assert.Equal(entriesFont, Control<Label>(options, "labelEntriesFontExample").Font);
+                Assert.Equal(selectionColor, Control<TextBox>(options, "textBoxSelectionColor").BackColor);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -89,13 +90,13 @@ namespace DraraTix.LaunchOne.Tests
             return launchOne.Plugins.Find(p => p.Name == name);
         }
 
-        /// <summary>Runs the action on the next dialog that opens, while its ShowDialog runs</summary>
+        /// <summary>Runs the action on the newest dialog that opens, while its ShowDialog runs</summary>
         protected static void OnDialog<T>(Action<T> action) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms)
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse())
                     if (form is T && form.Visible)
                     {
                         timer.Dispose();
