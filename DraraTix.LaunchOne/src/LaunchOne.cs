@@ -352,7 +352,7 @@ namespace DraraTix.LaunchOne
         }
         else
         {
-          bool re = false;
+          bool found = false;
 
           // The entry is re-resolved before input changes, while prefixIndices still matches
           // input. Text that matches no entry becomes a plain entry.
@@ -361,12 +361,12 @@ namespace DraraTix.LaunchOne
             if(entry.Value == newStrippedText)
             {
               chosenEntries[index - 1] = entry;
-              re = true;
+              found = true;
               break;
             }
           }
 
-          if(!re)
+          if(!found)
             chosenEntries[index - 1] = new MatchEntry(newStrippedText);
 
           string left = input.Substring(0, pos);
@@ -414,18 +414,18 @@ namespace DraraTix.LaunchOne
         string newStrippedText = input.Substring(prefixIndices[index - 1], pos - prefixIndices[index - 1])
           + character + input.Substring(pos, prefixIndices[index] - pos - argSeparator.Length);
 
-        bool re = false;
+        bool found = false;
         foreach(MatchEntry entry in this.MatchingEntries)
         {
           if(entry.Value == newStrippedText)
           {
             chosenEntries[index - 1] = entry;
-            re = true;
+            found = true;
             break;
           }
         }
 
-        if(!re)
+        if(!found)
           chosenEntries[index - 1] = new MatchEntry(newStrippedText);
 
         string left = input.Substring(0, pos);
@@ -604,8 +604,7 @@ namespace DraraTix.LaunchOne
       // MatchingEntries is rebuilt and refiltered on each access.
       if(selectedEntryIndex < MatchingEntries.Count) //an entry must be highlighted
       {
-        MatchEntry entry = MatchingEntries[selectedEntryIndex];
-        DoCompletion(entry);
+        DoCompletion(MatchingEntries[selectedEntryIndex]);
       }
     }
 
@@ -630,8 +629,7 @@ namespace DraraTix.LaunchOne
     {
       // The typed text is completed as it stands, so it is also stripped for display: "C:\a\b.txt"
       // shows as "b".
-      MatchEntry entry = new MatchEntry(input.Substring(prefixIndices[prefixIndices.Count - 1], input.Length - prefixIndices[prefixIndices.Count - 1]));
-      DoCompletion(entry);
+      DoCompletion(new MatchEntry(input.Substring(prefixIndices[prefixIndices.Count - 1], input.Length - prefixIndices[prefixIndices.Count - 1])));
     }
 
     private List<Plugin> getOwners(string input)
